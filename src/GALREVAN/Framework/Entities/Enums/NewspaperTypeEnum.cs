@@ -1,0 +1,6 @@
+namespace GALREVAN.Framework.Entities.Enums
+{
+    public enum NewspaperTypeEnum
+    {
+    }
+}

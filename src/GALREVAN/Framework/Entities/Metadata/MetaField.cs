@@ -1,0 +1,6 @@
+namespace GALREVAN.Framework.Entities.Metadata
+{
+    public class MetaField
+    {
+    }
+}
